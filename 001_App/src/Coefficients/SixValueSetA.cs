@@ -1,0 +1,43 @@
+using Annotations;
+using Common;
+using Contracts;
+
+namespace Coefficients
+{
+    public partial class SixValueSetA : RecordBase, IRecord, IVersioned, IPersistable, ITagged {
+
+        [Window]
+        public virtual double Alpha { get; }
+
+        [Window]
+        public virtual double Beta { get; }
+
+        [Window]
+        public virtual double Gamma { get; }
+
+        [Window]
+        public virtual double Delta { get; }
+
+        [Window]
+        public virtual double Epsilon { get; }
+
+        [Window]
+        public virtual double Zeta { get; }
+    }
+
+    public partial class SixValueSetA {
+        /// <summary>
+        /// Arguments map by position, a to Alpha through f to Zeta, so swapping two arguments
+        /// silently swaps coefficients. Each value is stored as given, NaN or infinity included,
+        /// and these properties can be set only here.
+        /// </summary>
+        public SixValueSetA(double a, double b, double c, double d, double e, double f) {
+            Alpha = a;
+            Beta = b;
+            Gamma = c;
+            Delta = d;
+            Epsilon = e;
+            Zeta = f;
+        }
+    }
+}
