@@ -1,0 +1,14 @@
+namespace Abstractions
+{
+    public interface IMeasured;
+
+    public interface IIdentified;
+
+    public interface IDescribed;
+
+    public interface ILabeled;
+
+    public interface IExtended;
+
+    public interface IDimensioned;
+}

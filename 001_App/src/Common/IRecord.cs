@@ -1,0 +1,4 @@
+namespace Common
+{
+    public interface IRecord;
+}

@@ -1,0 +1,6 @@
+namespace Geometry
+{
+    public enum EntryOrigin;
+
+    public enum EntryAnchor;
+}

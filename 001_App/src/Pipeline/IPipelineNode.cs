@@ -1,0 +1,4 @@
+namespace Pipeline
+{
+    public interface IPipelineNode;
+}

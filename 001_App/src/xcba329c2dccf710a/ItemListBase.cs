@@ -1,0 +1,4 @@
+namespace xcba329c2dccf710a
+{
+    public abstract class ItemListBase<T> : RecordBase;
+}
