@@ -1,0 +1,17 @@
+using App.Strings;
+using Autodesk.Revit.UI;
+
+namespace Notifications
+{
+    /// <summary>
+    /// Reports an error message to the user in a Revit task dialog under the add-in's caption.
+    /// </summary>
+    public static class ErrorReporter
+    {
+        public static void Show(string message) => TaskDialog.Show(StringTable.DefaultCaption(), message);
+
+        public static void Report(string message) => Show(message);
+
+        public static void xdb7fa1a37a59bfc0(string message) => Show(message);
+    }
+}
