@@ -86,6 +86,15 @@ namespace ConfigurationViews
             }
         }
 
+        private void CategoryComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            var vm = this.DataContext as CameraPlannerViewModel;
+            if (vm?.CategorySelectionChangedCommand?.CanExecute(categoryComboBox.SelectedItem) == true)
+            {
+                vm.CategorySelectionChangedCommand.Execute(categoryComboBox.SelectedItem);
+            }
+        }
+
         private void AddCategoryButton_Click(object sender, RoutedEventArgs e)
         {
             var vm = this.DataContext as CameraPlannerViewModel;

@@ -35,6 +35,8 @@ namespace Autodesk.Revit.DB
 
     public class ParameterSet : List<Parameter>;
 
+    public class ElementSet;
+
     public class Element
     {
         private readonly Dictionary<Guid, Entity> entities = new();
