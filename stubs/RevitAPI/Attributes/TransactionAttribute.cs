@@ -5,8 +5,7 @@ namespace Autodesk.Revit.Attributes
 {
     public enum TransactionMode
     {
-        Manual,
-        ReadOnly
+        Manual
     }
 
     /// <summary>

@@ -15,7 +15,6 @@ namespace Autodesk.Revit.DB
         OST_Doors,
         OST_Windows,
         OST_SecurityDevices,
-        OST_Rooms,
         OST_Lines
     }
 

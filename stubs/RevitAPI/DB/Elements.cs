@@ -8,15 +8,15 @@ namespace Autodesk.Revit.DB
 {
     public class ElementId : IEquatable<ElementId>
     {
-        public ElementId(long value) => Value = value;
+        public ElementId(int id) => IntegerValue = id;
 
-        public long Value { get; }
+        public int IntegerValue { get; }
 
-        public bool Equals(ElementId other) => other != null && other.Value == Value;
+        public bool Equals(ElementId other) => other != null && other.IntegerValue == IntegerValue;
 
         public override bool Equals(object obj) => Equals(obj as ElementId);
 
-        public override int GetHashCode() => Value.GetHashCode();
+        public override int GetHashCode() => IntegerValue;
     }
 
     public class Definition
@@ -73,6 +73,19 @@ namespace Autodesk.Revit.DB
     public class FilledRegionType : ElementType;
 
     public class ParameterFilterElement : Element;
+
+    /// <summary>
+    /// A placed family such as a door or a camera, with the room it stands in and, for a door or
+    /// window, the rooms on its two sides.
+    /// </summary>
+    public class FamilyInstance : Element
+    {
+        public Architecture.Room Room { get; set; }
+
+        public Architecture.Room FromRoom { get; set; }
+
+        public Architecture.Room ToRoom { get; set; }
+    }
 
     public class FilledRegion : Element
     {

@@ -5,7 +5,6 @@ namespace Autodesk.Revit.DB
 {
     public enum TransactionStatus
     {
-        Uninitialized,
         Started,
         Committed
     }

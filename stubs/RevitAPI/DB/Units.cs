@@ -22,14 +22,12 @@ namespace Autodesk.Revit.DB
     public static class UnitTypeId
     {
         public static ForgeTypeId Feet { get; } = new("autodesk.unit.unit:feet-1.0.1");
-        public static ForgeTypeId Meters { get; } = new("autodesk.unit.unit:meters-1.0.1");
         public static ForgeTypeId Millimeters { get; } = new("autodesk.unit.unit:millimeters-1.0.1");
     }
 
     public static class SymbolTypeId
     {
         public static ForgeTypeId Ft { get; } = new("autodesk.unit.symbol:ft-1.0.1");
-        public static ForgeTypeId Meter { get; } = new("autodesk.unit.symbol:m-1.0.1");
         public static ForgeTypeId Mm { get; } = new("autodesk.unit.symbol:mm-1.0.1");
     }
 
@@ -70,7 +68,6 @@ namespace Autodesk.Revit.DB
         private static readonly Dictionary<ForgeTypeId, double> unitsPerFoot = new()
         {
             [UnitTypeId.Feet] = 1,
-            [UnitTypeId.Meters] = 0.3048,
             [UnitTypeId.Millimeters] = 304.8
         };
 

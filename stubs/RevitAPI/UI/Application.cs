@@ -5,9 +5,7 @@ namespace Autodesk.Revit.UI
 {
     public enum Result
     {
-        Succeeded,
-        Failed,
-        Cancelled
+        Succeeded
     }
 
     /// <summary>

@@ -29,13 +29,13 @@ namespace App.Documents
             if (json == null)
                 Computation = new FilterComputation(RevitDocument, SourceElements, addFromToElevations);
             else
-                Computation = ComputationBridge.xddb7a0f2c8842861(json.cHP, this);
+                Computation = ComputationBridge.xddb7a0f2c8842861(json.FilterResult, this);
         }
 
         public void ApplyState(FilterState json)
         {
-            FilterEnabled = json.cHp;
-            Computation = ComputationBridge.xddb7a0f2c8842861(json.cHP, this);
+            FilterEnabled = json.FilterEnabled;
+            Computation = ComputationBridge.xddb7a0f2c8842861(json.FilterResult, this);
         }
 
         public FilterResult GetResult()

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using Autodesk.Revit.DB;
+using App.Documents;
+using x24566c21d4b81933;
+using x8d545642701a118d;
+
+namespace App.Filters
+{
+    /// <summary>
+    /// The panel's list: one checkable row per result of the filter. Rebuilding the rows changes
+    /// the collection only and raises no property change, so a refresh cannot schedule another.
+    /// </summary>
+    public class ElementListModel : NotifyingBase
+    {
+        private readonly TrackedList<ElementMatch> results;
+
+        public ElementListModel(TrackedList<ElementMatch> results) => this.results = results;
+
+        public ObservableCollection<ElementMatch> Items { get; } = new();
+
+        public List<Element> SelectedElements { get; private set; } = new();
+
+        public void Update()
+        {
+            Items.Clear();
+            foreach (var result in results) Items.Add(result);
+        }
+
+        public void CollectSelection() => SelectedElements = Items.Where(item => item.IsChecked).Select(item => item.Element).ToList();
+    }
+}

@@ -1,0 +1,11 @@
+namespace App.States
+{
+    /// <summary>
+    /// Whether the element panel follows changes and refreshes its list.
+    /// </summary>
+    public enum ViewState
+    {
+        Active,
+        Inactive
+    }
+}

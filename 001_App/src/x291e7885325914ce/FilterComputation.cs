@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.DB.Architecture;
+using App.Documents;
+using x24566c21d4b81933;
+using x44c5cb90bf355eb0;
+
+namespace x291e7885325914ce
+{
+    /// <summary>
+    /// The filter's options, the document's rooms, which the user ticks. A tick, or a sync of the
+    /// filter's flag, tells the subscriber that the results are stale.
+    /// </summary>
+    public class FilterComputation
+    {
+        private Action changed;
+
+        public FilterComputation(Document document, TrackedList<Element> elements, bool addFromToElevations)
+        {
+            Options = new FilteredElementCollector(document).OfClass(typeof(Room))
+                .Select(room => (FilterOption)new MatchedElement { Name = room.Name, RoomId = room.Id.IntegerValue }).ToList();
+            AddFromToElevations = addFromToElevations;
+            foreach (var option in Options) option.PropertyChanged += (_, _) => x39e53a3625ddea9b();
+        }
+
+        public List<FilterOption> Options { get; }
+
+        public bool AddFromToElevations { get; }
+
+        /// <summary>
+        /// Whether the filter is on.
+        /// </summary>
+        public bool Coh { get; set; }
+
+        public void Subscribe(Action onChanged) => changed = onChanged;
+
+        public void Unsubscribe() => changed = null;
+
+        /// <summary>
+        /// Tells the subscriber that the results are stale.
+        /// </summary>
+        public void x39e53a3625ddea9b() => changed?.Invoke();
+
+        /// <summary>
+        /// The computation can run once a room is ticked.
+        /// </summary>
+        public bool x051e4d5a0230df96() => Options.Any(option => option.IsChecked);
+    }
+
+    public static class ComputationBridge
+    {
+        /// <summary>
+        /// The filter's rooms with their ticks as saved in the result, bound to the filter's document.
+        /// </summary>
+        public static FilterComputation xddb7a0f2c8842861(FilterResult result, ElementFilter filter)
+        {
+            var computation = new FilterComputation(filter.RevitDocument, filter.SourceElements, result.AddFromToElevations);
+            var ticked = result.Options.OfType<MatchedElement>().Where(room => room.IsChecked).Select(room => room.RoomId).ToHashSet();
+            foreach (var room in computation.Options.OfType<MatchedElement>()) room.IsChecked = ticked.Contains(room.RoomId);
+            return computation;
+        }
+
+        /// <summary>
+        /// The computation's state as a result.
+        /// </summary>
+        public static FilterResult x29097e5ff5c1dcc1(FilterComputation computation) =>
+            new() { Options = computation.Options, AddFromToElevations = computation.AddFromToElevations };
+    }
+}
