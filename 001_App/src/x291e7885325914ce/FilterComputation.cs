@@ -6,6 +6,7 @@ using Autodesk.Revit.DB.Architecture;
 using App.Documents;
 using x24566c21d4b81933;
 using x44c5cb90bf355eb0;
+using xa732d1cf3c811e75;
 
 namespace x291e7885325914ce
 {
@@ -57,8 +58,8 @@ namespace x291e7885325914ce
         public static FilterComputation xddb7a0f2c8842861(FilterResult result, ElementFilter filter)
         {
             var computation = new FilterComputation(filter.RevitDocument, filter.SourceElements, result.AddFromToElevations);
-            var ticked = result.Options.OfType<MatchedElement>().Where(room => room.IsChecked).Select(room => room.RoomId).ToHashSet();
-            foreach (var room in computation.Options.OfType<MatchedElement>()) room.IsChecked = ticked.Contains(room.RoomId);
+            ResultPreparer.x05b953ddc87ebf0f(result);
+            foreach (var room in computation.Options.OfType<MatchedElement>()) room.IsChecked = result.CheckedRoomIds.Contains(room.RoomId);
             return computation;
         }
 
