@@ -23,6 +23,7 @@ namespace RvCameraPlanner.Tests
             App.RevitUtils.ActiveDocument = doc;
 
             Assert.Equal(1.0, Util.ConvertToInternalUnits(304.8), 9);
+            Assert.Equal(304.8, Util.ConvertFromInternalUnits(Util.ConvertToInternalUnits(304.8)), 9);
             Assert.Equal("mm", Util.GetUnitSymbol());
         }
 

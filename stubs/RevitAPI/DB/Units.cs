@@ -61,7 +61,7 @@ namespace Autodesk.Revit.DB
     }
 
     /// <summary>
-    /// Converts lengths to the internal unit, feet.
+    /// Converts lengths to and from the internal unit, feet.
     /// </summary>
     public static class UnitUtils
     {
@@ -72,6 +72,8 @@ namespace Autodesk.Revit.DB
         };
 
         public static double ConvertToInternalUnits(double value, ForgeTypeId unitTypeId) => value / unitsPerFoot[unitTypeId];
+
+        public static double ConvertFromInternalUnits(double value, ForgeTypeId unitTypeId) => value * unitsPerFoot[unitTypeId];
     }
 
     public static class LabelUtils

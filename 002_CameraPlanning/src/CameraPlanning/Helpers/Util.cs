@@ -19,6 +19,9 @@ namespace CameraPlanning.Helpers
         public static double ConvertToInternalUnits(double value) =>
             UnitUtils.ConvertToInternalUnits(value, LengthFormat.GetUnitTypeId());
 
+        public static double ConvertFromInternalUnits(double value) =>
+            UnitUtils.ConvertFromInternalUnits(value, LengthFormat.GetUnitTypeId());
+
         public static string GetUnitSymbol() => LabelUtils.GetLabelForSymbol(LengthFormat.GetSymbolTypeId());
 
         /// <summary>

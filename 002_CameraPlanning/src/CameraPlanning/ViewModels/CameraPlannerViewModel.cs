@@ -237,11 +237,11 @@ namespace CameraPlanning.ViewModels
         [Obfuscation(Exclude = true, ApplyToMembers = false)]
         public double ElevationOffsetFromLevel
         {
-            get => _elevationOffsetFromLevel;
+            get => Util.ConvertFromInternalUnits(_elevationOffsetFromLevel);
             set
             {
-                // The value is stored already converted to internal units, and the getter returns
-                // that stored value.
+                // The value is stored converted to internal units; the getter converts it back to
+                // the document's length unit.
                 _elevationOffsetFromLevel = Util.ConvertToInternalUnits(value);
                 OnPropertyChanged();
             }
@@ -250,7 +250,7 @@ namespace CameraPlanning.ViewModels
         [Obfuscation(Exclude = true, ApplyToMembers = false)]
         public double OffsetFromCameraLevel
         {
-            get => _offsetFromCameraLevel;
+            get => Util.ConvertFromInternalUnits(_offsetFromCameraLevel);
             set
             {
                 _offsetFromCameraLevel = Util.ConvertToInternalUnits(value);
