@@ -11,14 +11,16 @@ namespace RvCameraPlanner.Tests
     public class RevitHelperTests
     {
         [Fact]
-        public void WarningSuppressorDeletesEveryFailureAndContinues()
+        public void WarningSuppressorDeletesTheWarningsKeepsTheErrorAndContinues()
         {
             var failures = new FailuresAccessor();
-            failures.Add(new FailureMessageAccessor());
-            failures.Add(new FailureMessageAccessor());
+            var error = new FailureMessageAccessor(FailureSeverity.Error);
+            failures.Add(new FailureMessageAccessor(FailureSeverity.Warning));
+            failures.Add(error);
+            failures.Add(new FailureMessageAccessor(FailureSeverity.Warning));
 
             Assert.Equal(FailureProcessingResult.Continue, new WarningSuppressor().PreprocessFailures(failures));
-            Assert.Empty(failures.GetFailureMessages());
+            Assert.Same(error, Assert.Single(failures.GetFailureMessages()));
         }
 
         [Fact]

@@ -11,7 +11,7 @@ namespace RevitParameterGroups
   public class WarningSuppressor : IFailuresPreprocessor
   {
     /// <summary>
-    /// Every failure message in the accessor is passed to DeleteWarning, with no check of severity.
+    /// Every failure message of warning severity is deleted; other failures are left to Revit.
     /// Returning Continue lets the transaction go on processing.
     /// </summary>
     public FailureProcessingResult PreprocessFailures(FailuresAccessor failuresAccessor)
@@ -20,7 +20,10 @@ namespace RevitParameterGroups
 
       foreach (FailureMessageAccessor f in fails)
       {
-        failuresAccessor.DeleteWarning(f);
+        if (f.GetSeverity() == FailureSeverity.Warning)
+        {
+          failuresAccessor.DeleteWarning(f);
+        }
       }
 
       return FailureProcessingResult.Continue;
