@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using App.Core;
 using App.Documents;
 using App.Models;
+using App.States;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Architecture;
 using StorageService;
@@ -84,6 +85,20 @@ namespace RvCameraPlanner.Tests
             WaitForRefresh(panel);
 
             Assert.Equal(new[] { "Camera 2", "Door" }, Listed(panel));
+        }
+
+        [Fact]
+        public void InactivePanelListsNothingUntilActiveAgain()
+        {
+            var panel = CreatePanel(false, picks);
+            WaitForRefresh(panel);
+
+            panel.State = ViewState.Inactive;
+            Assert.Empty(panel.BindingClassProject.Items);
+
+            panel.State = ViewState.Active;
+            WaitForRefresh(panel);
+            Assert.Equal(4, panel.BindingClassProject.Items.Count);
         }
 
         [Fact]

@@ -11,12 +11,20 @@ namespace App.Filters
     /// <summary>
     /// The panel's list: one checkable row per result of the filter. Rebuilding the rows changes
     /// the collection only and raises no property change, so a refresh cannot schedule another.
+    /// The rows are rebuilt only after the filter has published new results, so a cleared list
+    /// stays empty until the next refresh.
     /// </summary>
     public class ElementListModel : NotifyingBase
     {
         private readonly TrackedList<ElementMatch> results;
 
-        public ElementListModel(TrackedList<ElementMatch> results) => this.results = results;
+        private bool resultsChanged;
+
+        public ElementListModel(TrackedList<ElementMatch> results)
+        {
+            this.results = results;
+            results.CollectionChanged += (_, _) => resultsChanged = true;
+        }
 
         public ObservableCollection<ElementMatch> Items { get; } = new();
 
@@ -24,6 +32,8 @@ namespace App.Filters
 
         public void Update()
         {
+            if (!resultsChanged) return;
+            resultsChanged = false;
             Items.Clear();
             foreach (var result in results) Items.Add(result);
         }
