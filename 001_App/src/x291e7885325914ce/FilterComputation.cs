@@ -20,7 +20,7 @@ namespace x291e7885325914ce
 
         public FilterComputation(Document document, TrackedList<Element> elements, bool addFromToElevations)
         {
-            Options = new FilteredElementCollector(document).OfClass(typeof(Room))
+            Options = new FilteredElementCollector(document).OfClass(typeof(SpatialElement)).OfType<Room>()
                 .Select(room => (FilterOption)new MatchedElement { Name = room.Name, RoomId = room.Id.IntegerValue }).ToList();
             AddFromToElevations = addFromToElevations;
             foreach (var option in Options) option.PropertyChanged += (_, _) => x39e53a3625ddea9b();

@@ -70,6 +70,8 @@ namespace Autodesk.Revit.DB
 
     public class GraphicsStyle : Element;
 
+    public class SpatialElement : Element;
+
     public class FilledRegionType : ElementType;
 
     public class ParameterFilterElement : Element;
@@ -130,8 +132,16 @@ namespace Autodesk.Revit.DB
 
         public FilteredElementCollector(Document document) => elements = document.Elements;
 
+        /// <summary>
+        /// Refuses the room, which is not a class of the native object model; it is collected as a spatial element.
+        /// </summary>
         public FilteredElementCollector OfClass(Type type)
         {
+            if (type == typeof(Architecture.Room))
+            {
+                throw new ArgumentException("Room is not a native class; collect SpatialElement instead.", nameof(type));
+            }
+
             elements = elements.Where(type.IsInstanceOfType);
             return this;
         }
