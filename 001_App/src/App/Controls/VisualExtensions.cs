@@ -133,6 +133,7 @@ public class FolderBrowseButton : PathTextButton //класс кнопки с в
     {
         Click += OnClick;
         DefaultText = StringTable.FolderButtonText();
+        UpdateText(SelectedPath);
     }
 
     private void OnClick(object sender, EventArgs e)
@@ -177,7 +178,7 @@ public class PathTextButton : Button //базовый класс кнопки
         Loaded += OnLoaded;
     }
 
-    private void UpdateText(string path) //событие по изменению строки пути
+    protected void UpdateText(string path) //событие по изменению строки пути
     {
         if (!string.IsNullOrWhiteSpace(path))
             pathText.Text = path;
