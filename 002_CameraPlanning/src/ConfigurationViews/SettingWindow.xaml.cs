@@ -250,10 +250,9 @@ namespace ConfigurationViews
         }
 
         /// <summary>
-        /// A static value generated once per process: every instance of this window shares the same
-        /// saved bounds for the session, but the key changes on each new run.
+        /// A fixed key, so every instance of this window shares the same saved bounds.
         /// </summary>
-        private static Guid BoundsIdentifier { get; } = Guid.NewGuid();
+        private static Guid BoundsIdentifier { get; } = new Guid("651cb30a-57f9-4f1e-b85f-fe67577703e2");
 
         private void OnTutorialClick(object sender, RequestNavigateEventArgs e) { NavigationHelper.Open(StringResources.Text30()); }
         private void OnChangelogClick(object sender, RequestNavigateEventArgs e) { NavigationHelper.Open(StringResources.Text31()); }

@@ -930,6 +930,7 @@ namespace CameraPlanning.ViewModels
                         InitializeCameraConfiguration();
                         LoadSavedSettings();
                         InitializeGeneralSettings();
+                        InitializeDocuments();
 
                         System.Windows.MessageBox.Show(StringResources.Text63(), StringResources.Text64(),
                             MessageBoxButton.OK, MessageBoxImage.Information);
@@ -1472,6 +1473,10 @@ namespace CameraPlanning.ViewModels
                 // Select the card at the same index (or the previous one if at end)
                 int indexToSelect = Math.Min(originalIndex, CameraConfigCards.Count - 1);
                 SelectedCard = CameraConfigCards[indexToSelect];
+            }
+            else
+            {
+                SelectedCard = null;
             }
         }
 
