@@ -7,7 +7,7 @@ using App.Documents;
 using App.Models;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Architecture;
-using x44c5cb90bf355eb0;
+using App.Filters;
 
 // Runs the library's element panel as a caller would, on the Revit stand-in: two rooms with a
 // camera in each and a door between them, all picked; the list is printed with the filter off,

@@ -13,7 +13,7 @@ using App.States;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Architecture;
 using StorageService;
-using x44c5cb90bf355eb0;
+using App.Filters;
 using Xunit;
 
 namespace RvCameraPlanner.Tests

@@ -9,9 +9,5 @@ namespace Notifications
     public static class ErrorReporter
     {
         public static void Show(string message) => TaskDialog.Show(StringTable.DefaultCaption(), message);
-
-        public static void Report(string message) => Show(message);
-
-        public static void xdb7fa1a37a59bfc0(string message) => Show(message);
     }
 }

@@ -280,7 +280,7 @@ namespace RevitParameterGroups
       // version as argument 1. If that string references more than two placeholders, string.Format
       // throws a FormatException before the sentinel is returned. Because of that, changing the
       // argument list here has to be matched by the format string itself.
-      ErrorReporter.xdb7fa1a37a59bfc0(string.Format(StringTable.abw(), groupName, version));
+      ErrorReporter.Show(string.Format(StringTable.abw(), groupName, version));
       // -1 is the sentinel returned for every unsupported group, so callers cannot tell the four
       // ResolvedGroup2022 properties apart by their result. Code that receives this value should
       // check for it before passing it to API calls that expect a real group.

@@ -11,7 +11,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Navigation;
-using x2b6cd9a69e21460b;
+using CameraPlanning.Helpers;
 
 namespace ConfigurationViews
 {

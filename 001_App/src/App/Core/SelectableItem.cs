@@ -13,11 +13,11 @@ namespace App.Core
         private bool isSelected;
         private bool isEnabled = true;
 
-        public bool IsChecked { get => isChecked; set => x7cdfa58fb3f329a1(ref isChecked, value, nameof(IsChecked)); }
+        public bool IsChecked { get => isChecked; set => SetValueAndNotifyPropertyChanged(ref isChecked, value, nameof(IsChecked)); }
 
-        public bool IsSelected { get => isSelected; set => x7cdfa58fb3f329a1(ref isSelected, value, nameof(IsSelected)); }
+        public bool IsSelected { get => isSelected; set => SetValueAndNotifyPropertyChanged(ref isSelected, value, nameof(IsSelected)); }
 
-        public bool IsEnabled { get => isEnabled; set => x7cdfa58fb3f329a1(ref isEnabled, value, nameof(IsEnabled)); }
+        public bool IsEnabled { get => isEnabled; set => SetValueAndNotifyPropertyChanged(ref isEnabled, value, nameof(IsEnabled)); }
     }
 
     /// <summary>

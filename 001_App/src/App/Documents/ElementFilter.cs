@@ -2,14 +2,9 @@ using System.Collections.Generic;
 using System.Linq;
 using Autodesk.Revit.DB;
 using App.Models;
-using x24566c21d4b81933;
-using x291e7885325914ce;
-using x44c5cb90bf355eb0;
-using x7f540cbd77322238;
-using x8d545642701a118d;
-using xa732d1cf3c811e75;
-using xb6ab6d530b7b7e21;
-using xcd4cb1670ff8d592;
+using App.Collections;
+using App.Filters;
+using App.Progress;
 using static App.Strings.StringTable;
 
 namespace App.Documents
@@ -29,18 +24,18 @@ namespace App.Documents
             if (json == null)
                 Computation = new FilterComputation(RevitDocument, SourceElements, addFromToElevations);
             else
-                Computation = ComputationBridge.xddb7a0f2c8842861(json.FilterResult, this);
+                Computation = ComputationBridge.FromResult(json.FilterResult, this);
         }
 
         public void ApplyState(FilterState json)
         {
             FilterEnabled = json.FilterEnabled;
-            Computation = ComputationBridge.xddb7a0f2c8842861(json.FilterResult, this);
+            Computation = ComputationBridge.FromResult(json.FilterResult, this);
         }
 
         public FilterResult GetResult()
         {
-            return ComputationBridge.x29097e5ff5c1dcc1(Computation);
+            return ComputationBridge.ToResult(Computation);
         }
 
         public Document RevitDocument { get; }
@@ -49,7 +44,7 @@ namespace App.Documents
         public FilterComputation Computation
         {
             get => computation;
-            private set => x7cdfa58fb3f329a1<FilterComputation>(ref computation, value, ats());
+            private set => SetValueAndNotifyPropertyChanged<FilterComputation>(ref computation, value, ats());
         }
 
         public bool FilterEnabled
@@ -57,7 +52,7 @@ namespace App.Documents
             get => filterEnabled;
             set
             {
-                x7cdfa58fb3f329a1(ref filterEnabled, value, atT());
+                SetValueAndNotifyPropertyChanged(ref filterEnabled, value, atT());
                 // Every change to the flag is pushed into the computation, even when the value is
                 // unchanged.
                 SyncComputation();
@@ -67,7 +62,7 @@ namespace App.Documents
         public TrackedList<ElementMatch> Results
         {
             get => results;
-            private set => x7cdfa58fb3f329a1(ref results, value, aTm());
+            private set => SetValueAndNotifyPropertyChanged(ref results, value, aTm());
         }
 
         public void Refresh()
@@ -87,66 +82,66 @@ namespace App.Documents
             if (!FilterEnabled)
             {
                 Results.Clear();
-                Results.x8e7f3c7d6a518f5d(ElementMatcher.x7a1470977df5c03d(RevitDocument, SourceElements, new List<FilterOption>()));
+                Results.AddRange(ElementMatcher.Match(RevitDocument, SourceElements, new List<FilterOption>()));
                 return;
             }
 
-            var q = ComputationBridge.x29097e5ff5c1dcc1(Computation);
+            var result = ComputationBridge.ToResult(Computation);
             // If the computation reports it cannot run, the previous results are cleared rather
             // than kept.
-            if (!Computation.x051e4d5a0230df96())
+            if (!Computation.CanCompute())
             {
                 Results.Clear();
                 return;
             }
 
-            ResultPreparer.x05b953ddc87ebf0f(q);
+            ResultPreparer.Prepare(result);
 
-            var tss = ElementQuery.x64f1436f39b3a394(q).ToList();
-            var zones = tss.OfType<ElementWrapper>().Select(a => a.CWI).Cast<MatchedElement>().ToList();
-            var list2 = ElementMatcher.x7a1470977df5c03d(RevitDocument, SourceElements, zones);
+            var checkedRooms = ElementQuery.CheckedRooms(result).ToList();
+            var zones = checkedRooms.Select(wrapper => wrapper.Option).Cast<MatchedElement>().ToList();
+            var matches = ElementMatcher.Match(RevitDocument, SourceElements, zones);
 
             // With no queried wrappers, every matched element is kept without testing.
-            if (!tss.Any())
+            if (!checkedRooms.Any())
             {
-                list.AddRange(list2);
+                list.AddRange(matches);
             }
             else
             {
-                var dp = new ProgressTracker();
-                dp.xe1ddd7a9308e78fb(att(), SourceElements.Count, atU());
+                var progress = new ProgressTracker();
+                progress.Show(att(), SourceElements.Count, atU());
 
                 for (var i = 0; i < SourceElements.Count; i++)
                 {
                     // Assumes the matcher returns one entry per source element in the same order;
                     // a shorter list would throw here.
-                    var polyTss = list2[i];
+                    var match = matches[i];
 
-                    if (dp.xc7b1c3c93ff8225e() == CancelStatus.KK)
+                    if (progress.Step() == CancelStatus.Cancelled)
                     {
-                        dp.x271e752e7dda3047();
+                        progress.Close();
                         // Cancelling returns before Results is touched, so the earlier results
                         // stay visible.
                         return;
                     }
 
-                    if (ElementQuery.x0b11b75dd5ddb65d(polyTss, q) == true)
-                        list.Add(polyTss);
+                    if (ElementQuery.Matches(match, result))
+                        list.Add(match);
                 }
 
-                dp.x271e752e7dda3047();
+                progress.Close();
             }
 
             // Results is replaced only after the loop completes, so listeners see one clear and
             // one add.
             Results.Clear();
-            Results.x8e7f3c7d6a518f5d(list);
+            Results.AddRange(list);
         }
 
         private void SyncComputation()
         {
-            Computation.Coh = FilterEnabled;
-            Computation.x39e53a3625ddea9b();
+            Computation.FilterEnabled = FilterEnabled;
+            Computation.Invalidate();
         }
 
         private bool filterEnabled;

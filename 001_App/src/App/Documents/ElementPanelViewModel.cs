@@ -195,7 +195,7 @@ namespace App.Documents
                 }
                 else
                 {
-                    Notifications.ErrorReporter.Report(StringTable.InvalidSettingsFileMessage());
+                    Notifications.ErrorReporter.Show(StringTable.InvalidSettingsFileMessage());
                 }
             }
         }

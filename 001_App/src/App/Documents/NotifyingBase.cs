@@ -12,7 +12,7 @@ namespace App.Documents
         /// <summary>
         /// Sets the field and raises PropertyChanged with the given name, whether or not the value changed.
         /// </summary>
-        protected void x7cdfa58fb3f329a1<T>(ref T field, T value, string propertyName)
+        protected void SetValueAndNotifyPropertyChanged<T>(ref T field, T value, string propertyName)
         {
             field = value;
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
@@ -32,8 +32,5 @@ namespace App.Documents
         public ElementFilter BindingClassRevit { get; protected set; }
 
         public ElementListModel BindingClassProject { get; protected set; }
-
-        protected void SetValueAndNotifyPropertyChanged<T>(ref T field, T value, string propertyName) =>
-            x7cdfa58fb3f329a1(ref field, value, propertyName);
     }
 }

@@ -3,8 +3,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using Autodesk.Revit.DB;
 using App.Documents;
-using x24566c21d4b81933;
-using x8d545642701a118d;
+using App.Collections;
 
 namespace App.Filters
 {

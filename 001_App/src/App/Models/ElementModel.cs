@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Autodesk.Revit.DB;
-using x24566c21d4b81933;
+using App.Collections;
 
 namespace App.Models;
 
@@ -30,7 +30,7 @@ public class ElementModel
         this.document = document;
         PrimarySelection = picks;
         SecondarySelection = new DocumentHandle(Enumerable.Empty<ElementId>());
-        Elements.x8e7f3c7d6a518f5d(Resolve());
+        Elements.AddRange(Resolve());
     }
 
     public TrackedList<Element> Elements { get; } = new();
@@ -44,7 +44,7 @@ public class ElementModel
         PrimarySelection = new DocumentHandle(state.PrimaryItems.Select(id => new ElementId(id)));
         SecondarySelection = new DocumentHandle(state.SecondaryItems.Select(id => new ElementId(id)));
         Elements.Clear();
-        Elements.x8e7f3c7d6a518f5d(Resolve());
+        Elements.AddRange(Resolve());
     }
 
     private IEnumerable<Element> Resolve() =>

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using x44c5cb90bf355eb0;
+using App.Filters;
 
 namespace App.Models;
 

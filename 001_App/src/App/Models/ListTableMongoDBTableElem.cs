@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using App.Strings;
 using Contracts;
 using KeyValueStore;
-using xcba329c2dccf710a;
 
 #endregion
 

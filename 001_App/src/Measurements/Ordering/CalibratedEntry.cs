@@ -6,7 +6,7 @@ namespace Measurements.Ordering
     /// two types tell themselves apart only by type and attribute; against each other they compare
     /// by the base keys, not by type name.
     /// </summary>
-    public class CalibratedEntry : OrderedEntryBase, x66f37fc028f763fc.ISampled, x66f37fc028f763fc.IOrderable, Contracts.IPersistable, System.IComparable<x66f37fc028f763fc.IOrderable>, Contracts.ITagged
+    public class CalibratedEntry : OrderedEntryBase, Capabilities.ISampled, Capabilities.IOrderable, Contracts.IPersistable, System.IComparable<Capabilities.IOrderable>, Contracts.ITagged
     {
         
         private readonly double metric1;

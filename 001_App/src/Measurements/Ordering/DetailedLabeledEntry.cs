@@ -6,7 +6,7 @@ namespace Measurements.Ordering
     /// with no common base beyond OrderedEntryBase, so neither can stand in for the other, and they
     /// compare with each other only by the base keys.
     /// </summary>
-    public class DetailedLabeledEntry : OrderedEntryBase, x66f37fc028f763fc.ISampled, x66f37fc028f763fc.IOrderable, Contracts.IPersistable, System.IComparable<x66f37fc028f763fc.IOrderable>, Contracts.ITagged
+    public class DetailedLabeledEntry : OrderedEntryBase, Capabilities.ISampled, Capabilities.IOrderable, Contracts.IPersistable, System.IComparable<Capabilities.IOrderable>, Contracts.ITagged
     {
         
         /// <summary>

@@ -5,7 +5,7 @@ namespace Measurements.Ordering
     /// Entry on ScoredBase taking four keys, a unit, an amount, a kind and an anchor, plus three
     /// Window values and three Level values. Its ordering comes from ScoredBase.
     /// </summary>
-    public class ExtendedEntry : ScoredBase, Contracts.ITagged, Contracts.IPersistable, IFlagged, SortableBase, x66f37fc028f763fc.IMeasurable, x66f37fc028f763fc.IOrderable, System.IComparable<x66f37fc028f763fc.IOrderable>, x66f37fc028f763fc.IDescribed, x66f37fc028f763fc.ITimed, x66f37fc028f763fc.ISampled
+    public class ExtendedEntry : ScoredBase, Contracts.ITagged, Contracts.IPersistable, IFlagged, SortableBase, Capabilities.IMeasurable, Capabilities.IOrderable, System.IComparable<Capabilities.IOrderable>, Capabilities.IDescribed, Capabilities.ITimed, Capabilities.ISampled
     {
         
         private readonly double metric1;

@@ -5,7 +5,7 @@ namespace Measurements.Ordering
     /// Entry with a label, a code, a count and thirteen untagged values. Label, code and count are
     /// not used in ordering, so entries that differ only in these compare equal.
     /// </summary>
-    public class LabeledEntry : OrderedEntryBase, x66f37fc028f763fc.ISampled, x66f37fc028f763fc.IOrderable, Contracts.IPersistable, System.IComparable<x66f37fc028f763fc.IOrderable>, Contracts.ITagged
+    public class LabeledEntry : OrderedEntryBase, Capabilities.ISampled, Capabilities.IOrderable, Contracts.IPersistable, System.IComparable<Capabilities.IOrderable>, Contracts.ITagged
     {
         
         /// <summary>

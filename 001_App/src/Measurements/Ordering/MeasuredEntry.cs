@@ -6,7 +6,7 @@ namespace Measurements.Ordering
     /// entries with equal keys, rank, ratio and offset compare equal even when their readings
     /// differ.
     /// </summary>
-    public class MeasuredEntry : OrderedEntryBase, x66f37fc028f763fc.ISampled, x66f37fc028f763fc.IOrderable, Contracts.IPersistable, System.IComparable<x66f37fc028f763fc.IOrderable>, Contracts.ITagged
+    public class MeasuredEntry : OrderedEntryBase, Capabilities.ISampled, Capabilities.IOrderable, Contracts.IPersistable, System.IComparable<Capabilities.IOrderable>, Contracts.ITagged
     {
         
         private readonly double metric1;

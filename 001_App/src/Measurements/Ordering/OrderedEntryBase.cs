@@ -6,7 +6,7 @@ namespace Measurements.Ordering
     /// offset. All six values are set once in the constructor and never change, so an entry keeps
     /// its place in a sorted collection for as long as it lives.
     /// </summary>
-    public abstract class OrderedEntryBase : SortableBase, x66f37fc028f763fc.IMeasurable, x66f37fc028f763fc.IOrderable, Contracts.IPersistable, System.IComparable<x66f37fc028f763fc.IOrderable>, Contracts.ITagged, x66f37fc028f763fc.IDescribed, x66f37fc028f763fc.ITimed, x66f37fc028f763fc.IIndexed
+    public abstract class OrderedEntryBase : SortableBase, Capabilities.IMeasurable, Capabilities.IOrderable, Contracts.IPersistable, System.IComparable<Capabilities.IOrderable>, Contracts.ITagged, Capabilities.IDescribed, Capabilities.ITimed, Capabilities.IIndexed
     {
         
         private readonly System.IComparable primaryKey;
@@ -82,7 +82,7 @@ namespace Measurements.Ordering
             this.priority = priority;
         }
         
-        public int CompareTo(x66f37fc028f763fc.IOrderable other)
+        public int CompareTo(Capabilities.IOrderable other)
         {
             // Only entries from this hierarchy are compared field by field. Any other IOrderable,
             // including entries built on SimpleEntryBase, is ordered by its short type name alone.

@@ -5,7 +5,7 @@ namespace Measurements.Ordering
     /// SimpleEntryBase entry with one Threshold value followed by six Limit values. Ordering uses
     /// only the base keys, rank and ratio.
     /// </summary>
-    public class RangedEntry : SimpleEntryBase, x66f37fc028f763fc.ISampled, x66f37fc028f763fc.IOrderable, Contracts.IPersistable, System.IComparable<x66f37fc028f763fc.IOrderable>, Contracts.ITagged
+    public class RangedEntry : SimpleEntryBase, Capabilities.ISampled, Capabilities.IOrderable, Contracts.IPersistable, System.IComparable<Capabilities.IOrderable>, Contracts.ITagged
     {
         
         private readonly double metric1;

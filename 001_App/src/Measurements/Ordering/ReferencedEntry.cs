@@ -5,7 +5,7 @@ namespace Measurements.Ordering
     /// Entry with a label, an origin and one Display value. Label and origin are not compared, so
     /// entries with equal base values sort as equal whatever they refer to.
     /// </summary>
-    public class ReferencedEntry : SimpleEntryBase, Contracts.ITagged, Contracts.IPersistable, x66f37fc028f763fc.ISampled, x66f37fc028f763fc.IOrderable, System.IComparable<x66f37fc028f763fc.IOrderable>
+    public class ReferencedEntry : SimpleEntryBase, Contracts.ITagged, Contracts.IPersistable, Capabilities.ISampled, Capabilities.IOrderable, System.IComparable<Capabilities.IOrderable>
     {
         
         private readonly string label;

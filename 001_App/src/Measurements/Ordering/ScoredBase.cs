@@ -6,7 +6,7 @@ namespace Measurements.Ordering
     /// constructor order. Any other IOrderable is ordered by its short type name, as in
     /// OrderedEntryBase and SimpleEntryBase.
     /// </summary>
-    public abstract class ScoredBase : SortableBase, x66f37fc028f763fc.IMeasurable, x66f37fc028f763fc.IOrderable, Contracts.IPersistable, System.IComparable<x66f37fc028f763fc.IOrderable>, Contracts.ITagged, x66f37fc028f763fc.IDescribed, x66f37fc028f763fc.ITimed, x66f37fc028f763fc.ISampled
+    public abstract class ScoredBase : SortableBase, Capabilities.IMeasurable, Capabilities.IOrderable, Contracts.IPersistable, System.IComparable<Capabilities.IOrderable>, Contracts.ITagged, Capabilities.IDescribed, Capabilities.ITimed, Capabilities.ISampled
     {
         
         private readonly System.IComparable primaryKey;
@@ -63,7 +63,7 @@ namespace Measurements.Ordering
             this.anchor = anchor;
         }
         
-        public int CompareTo(x66f37fc028f763fc.IOrderable other)
+        public int CompareTo(Capabilities.IOrderable other)
         {
             ScoredBase entry = other as ScoredBase;
             if ((entry == null))

@@ -6,7 +6,7 @@ namespace Measurements.Ordering
     /// fixed at construction. Its entries never compare by fields with OrderedEntryBase entries,
     /// only by type name.
     /// </summary>
-    public abstract class SimpleEntryBase : SortableBase, x66f37fc028f763fc.IMeasurable, x66f37fc028f763fc.IOrderable, Contracts.IPersistable, System.IComparable<x66f37fc028f763fc.IOrderable>, Contracts.ITagged, x66f37fc028f763fc.IDescribed, x66f37fc028f763fc.ITimed, x66f37fc028f763fc.ISampled
+    public abstract class SimpleEntryBase : SortableBase, Capabilities.IMeasurable, Capabilities.IOrderable, Contracts.IPersistable, System.IComparable<Capabilities.IOrderable>, Contracts.ITagged, Capabilities.IDescribed, Capabilities.ITimed, Capabilities.ISampled
     {
         
         private readonly System.IComparable primaryKey;
@@ -57,7 +57,7 @@ namespace Measurements.Ordering
             this.ratio = ratio;
         }
         
-        public int CompareTo(x66f37fc028f763fc.IOrderable other)
+        public int CompareTo(Capabilities.IOrderable other)
         {
             // Any IOrderable that is not a SimpleEntryBase, including OrderedEntryBase entries,
             // falls back to ordering by its short type name. A null other throws in that fallback.

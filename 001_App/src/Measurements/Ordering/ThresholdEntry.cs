@@ -5,7 +5,7 @@ namespace Measurements.Ordering
     /// SimpleEntryBase entry with ten values: one Threshold, one Limit, one Offset, one untagged,
     /// then six Display. None of them affects ordering.
     /// </summary>
-    public class ThresholdEntry : SimpleEntryBase, x66f37fc028f763fc.ISampled, x66f37fc028f763fc.IOrderable, Contracts.IPersistable, System.IComparable<x66f37fc028f763fc.IOrderable>, Contracts.ITagged
+    public class ThresholdEntry : SimpleEntryBase, Capabilities.ISampled, Capabilities.IOrderable, Contracts.IPersistable, System.IComparable<Capabilities.IOrderable>, Contracts.ITagged
     {
         
         private readonly double metric1;

@@ -6,7 +6,7 @@ namespace Measurements.Ordering
     /// only. The first three values are tagged Channel and the last three Rate, so the grouping
     /// depends on position.
     /// </summary>
-    public class WeightedEntry : SimpleEntryBase, IRanked, SortableBase, x66f37fc028f763fc.IMeasurable, x66f37fc028f763fc.IOrderable, Contracts.IPersistable, System.IComparable<x66f37fc028f763fc.IOrderable>, Contracts.ITagged, x66f37fc028f763fc.IDescribed, x66f37fc028f763fc.ITimed, x66f37fc028f763fc.ISampled
+    public class WeightedEntry : SimpleEntryBase, IRanked, SortableBase, Capabilities.IMeasurable, Capabilities.IOrderable, Contracts.IPersistable, System.IComparable<Capabilities.IOrderable>, Contracts.ITagged, Capabilities.IDescribed, Capabilities.ITimed, Capabilities.ISampled
     {
         
         private readonly double metric1;

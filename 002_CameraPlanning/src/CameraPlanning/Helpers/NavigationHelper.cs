@@ -1,6 +1,6 @@
 using System.Diagnostics;
 
-namespace x2b6cd9a69e21460b
+namespace CameraPlanning.Helpers
 {
     public static class NavigationHelper
     {

@@ -3,7 +3,7 @@ using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.ComponentModel;
 
-namespace x24566c21d4b81933
+namespace App.Collections
 {
     /// <summary>
     /// A list that notifies its changes.
@@ -13,7 +13,7 @@ namespace x24566c21d4b81933
         /// <summary>
         /// Adds the items with a single notification for the whole range.
         /// </summary>
-        public void x8e7f3c7d6a518f5d(IEnumerable<T> items)
+        public void AddRange(IEnumerable<T> items)
         {
             foreach (var item in items) Items.Add(item);
             OnPropertyChanged(new PropertyChangedEventArgs(nameof(Count)));

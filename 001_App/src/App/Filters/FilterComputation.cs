@@ -4,11 +4,9 @@ using System.Linq;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Architecture;
 using App.Documents;
-using x24566c21d4b81933;
-using x44c5cb90bf355eb0;
-using xa732d1cf3c811e75;
+using App.Collections;
 
-namespace x291e7885325914ce
+namespace App.Filters
 {
     /// <summary>
     /// The filter's options, the document's rooms, which the user ticks. A tick, or a sync of the
@@ -23,7 +21,7 @@ namespace x291e7885325914ce
             Options = new FilteredElementCollector(document).OfClass(typeof(SpatialElement)).OfType<Room>()
                 .Select(room => (FilterOption)new MatchedElement { Name = room.Name, RoomId = room.Id.IntegerValue }).ToList();
             AddFromToElevations = addFromToElevations;
-            foreach (var option in Options) option.PropertyChanged += (_, _) => x39e53a3625ddea9b();
+            foreach (var option in Options) option.PropertyChanged += (_, _) => Invalidate();
         }
 
         public List<FilterOption> Options { get; }
@@ -33,7 +31,7 @@ namespace x291e7885325914ce
         /// <summary>
         /// Whether the filter is on.
         /// </summary>
-        public bool Coh { get; set; }
+        public bool FilterEnabled { get; set; }
 
         public void Subscribe(Action onChanged) => changed = onChanged;
 
@@ -42,12 +40,12 @@ namespace x291e7885325914ce
         /// <summary>
         /// Tells the subscriber that the results are stale.
         /// </summary>
-        public void x39e53a3625ddea9b() => changed?.Invoke();
+        public void Invalidate() => changed?.Invoke();
 
         /// <summary>
         /// The computation can run once a room is ticked.
         /// </summary>
-        public bool x051e4d5a0230df96() => Options.Any(option => option.IsChecked);
+        public bool CanCompute() => Options.Any(option => option.IsChecked);
     }
 
     public static class ComputationBridge
@@ -55,10 +53,10 @@ namespace x291e7885325914ce
         /// <summary>
         /// The filter's rooms with their ticks as saved in the result, bound to the filter's document.
         /// </summary>
-        public static FilterComputation xddb7a0f2c8842861(FilterResult result, ElementFilter filter)
+        public static FilterComputation FromResult(FilterResult result, ElementFilter filter)
         {
             var computation = new FilterComputation(filter.RevitDocument, filter.SourceElements, result.AddFromToElevations);
-            ResultPreparer.x05b953ddc87ebf0f(result);
+            ResultPreparer.Prepare(result);
             foreach (var room in computation.Options.OfType<MatchedElement>()) room.IsChecked = result.CheckedRoomIds.Contains(room.RoomId);
             return computation;
         }
@@ -66,7 +64,7 @@ namespace x291e7885325914ce
         /// <summary>
         /// The computation's state as a result.
         /// </summary>
-        public static FilterResult x29097e5ff5c1dcc1(FilterComputation computation) =>
+        public static FilterResult ToResult(FilterComputation computation) =>
             new() { Options = computation.Options, AddFromToElevations = computation.AddFromToElevations };
     }
 }

@@ -1,4 +1,4 @@
-namespace x66f37fc028f763fc
+namespace Capabilities
 {
     public interface IMeasurable;
 

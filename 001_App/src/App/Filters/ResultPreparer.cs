@@ -1,14 +1,13 @@
 using System.Linq;
-using x44c5cb90bf355eb0;
 
-namespace xa732d1cf3c811e75
+namespace App.Filters
 {
     public static class ResultPreparer
     {
         /// <summary>
         /// Gathers the ticked rooms that the queries test against.
         /// </summary>
-        public static void x05b953ddc87ebf0f(FilterResult result) =>
+        public static void Prepare(FilterResult result) =>
             result.CheckedRoomIds = result.Options.OfType<MatchedElement>().Where(room => room.IsChecked).Select(room => room.RoomId).ToHashSet();
     }
 }

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
-using xcd4cb1670ff8d592;
 
-namespace xb6ab6d530b7b7e21
+namespace App.Progress
 {
     /// <summary>
     /// A progress window with a cancel button, stepped once per item.
@@ -15,11 +14,11 @@ namespace xb6ab6d530b7b7e21
         /// <summary>
         /// Shows the window titled with the caption, for the given number of steps, with the cancel button's text.
         /// </summary>
-        public void xe1ddd7a9308e78fb(string caption, int steps, string cancelText)
+        public void Show(string caption, int steps, string cancelText)
         {
             bar = new ProgressBar { Dock = DockStyle.Top, Maximum = steps };
             var cancel = new Button { Text = cancelText, Dock = DockStyle.Bottom };
-            cancel.Click += (_, _) => status = CancelStatus.KK;
+            cancel.Click += (_, _) => status = CancelStatus.Cancelled;
             form = new Form { Text = caption, Width = 360, Height = 110, FormBorderStyle = FormBorderStyle.FixedDialog };
             form.Controls.Add(bar);
             form.Controls.Add(cancel);
@@ -29,13 +28,13 @@ namespace xb6ab6d530b7b7e21
         /// <summary>
         /// Steps the bar, lets the window take the user's clicks, and tells whether cancel was pressed.
         /// </summary>
-        public CancelStatus xc7b1c3c93ff8225e()
+        public CancelStatus Step()
         {
             if (bar.Value < bar.Maximum) bar.Value++;
             Application.DoEvents();
             return status;
         }
 
-        public void x271e752e7dda3047() => form.Close();
+        public void Close() => form.Close();
     }
 }

@@ -1,4 +1,4 @@
-namespace xcba329c2dccf710a
+namespace App.Models
 {
     public abstract class ItemListBase<T> : RecordBase;
 }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using App.Documents;
 using Newtonsoft.Json;
 
-namespace x44c5cb90bf355eb0
+namespace App.Filters
 {
     /// <summary>
     /// An option of the filter that the user ticks.
@@ -13,7 +13,7 @@ namespace x44c5cb90bf355eb0
 
         public string Name { get; set; }
 
-        public bool IsChecked { get => isChecked; set => x7cdfa58fb3f329a1(ref isChecked, value, nameof(IsChecked)); }
+        public bool IsChecked { get => isChecked; set => SetValueAndNotifyPropertyChanged(ref isChecked, value, nameof(IsChecked)); }
     }
 
     /// <summary>

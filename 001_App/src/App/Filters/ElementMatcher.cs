@@ -3,9 +3,8 @@ using System.Linq;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Architecture;
 using App.Core;
-using x44c5cb90bf355eb0;
 
-namespace x8d545642701a118d
+namespace App.Filters
 {
     /// <summary>
     /// A source element with the given rooms it stands in and, for a door or window, those on its two sides.
@@ -24,7 +23,7 @@ namespace x8d545642701a118d
         /// <summary>
         /// One match per source element, in the same order, against the given rooms.
         /// </summary>
-        public static List<ElementMatch> x7a1470977df5c03d(Document document, IEnumerable<Element> elements, IEnumerable<FilterOption> options)
+        public static List<ElementMatch> Match(Document document, IEnumerable<Element> elements, IEnumerable<FilterOption> options)
         {
             var rooms = options.OfType<MatchedElement>().ToList();
             List<MatchedElement> Among(params Room[] standing) =>
