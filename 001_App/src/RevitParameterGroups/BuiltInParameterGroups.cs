@@ -260,13 +260,13 @@ namespace RevitParameterGroups
     /// properties several times reports the error several times. Avoid reading them in loops or in
     /// property getters that the UI may poll repeatedly.
     /// </summary>
-    public static BuiltInParameterGroup ResolvedGroup2022Alpha => ReportUnsupportedGroup(StringTable.abu(), 2022);
+    public static BuiltInParameterGroup ResolvedGroup2022Alpha => ReportUnsupportedGroup(StringTable.ResolvedGroup2022AlphaName(), 2022);
 
-    public static BuiltInParameterGroup ResolvedGroup2022Beta => ReportUnsupportedGroup(StringTable.abV(), 2022);
+    public static BuiltInParameterGroup ResolvedGroup2022Beta => ReportUnsupportedGroup(StringTable.ResolvedGroup2022BetaName(), 2022);
 
-    public static BuiltInParameterGroup ResolvedGroup2022Gamma => ReportUnsupportedGroup(StringTable.abv(), 2022);
+    public static BuiltInParameterGroup ResolvedGroup2022Gamma => ReportUnsupportedGroup(StringTable.ResolvedGroup2022GammaName(), 2022);
 
-    public static BuiltInParameterGroup ResolvedGroup2022Delta => ReportUnsupportedGroup(StringTable.abW(), 2022);
+    public static BuiltInParameterGroup ResolvedGroup2022Delta => ReportUnsupportedGroup(StringTable.ResolvedGroup2022DeltaName(), 2022);
 
     /// <summary>
     /// Shared path for the groups marked unsupported. The group name and the version are only used
@@ -276,11 +276,11 @@ namespace RevitParameterGroups
     /// </summary>
     private static BuiltInParameterGroup ReportUnsupportedGroup(string groupName, int version)
     {
-      // The format string comes from StringTable.abw() and receives groupName as argument 0 and
+      // The format string comes from StringTable.UnsupportedGroupMessageFormat() and receives groupName as argument 0 and
       // version as argument 1. If that string references more than two placeholders, string.Format
       // throws a FormatException before the sentinel is returned. Because of that, changing the
       // argument list here has to be matched by the format string itself.
-      ErrorReporter.Show(string.Format(StringTable.abw(), groupName, version));
+      ErrorReporter.Show(string.Format(StringTable.UnsupportedGroupMessageFormat(), groupName, version));
       // -1 is the sentinel returned for every unsupported group, so callers cannot tell the four
       // ResolvedGroup2022 properties apart by their result. Code that receives this value should
       // check for it before passing it to API calls that expect a real group.

@@ -44,7 +44,7 @@ namespace App.Documents
         public FilterComputation Computation
         {
             get => computation;
-            private set => SetValueAndNotifyPropertyChanged<FilterComputation>(ref computation, value, ats());
+            private set => SetValueAndNotifyPropertyChanged<FilterComputation>(ref computation, value, ComputationPropertyName());
         }
 
         public bool FilterEnabled
@@ -52,7 +52,7 @@ namespace App.Documents
             get => filterEnabled;
             set
             {
-                SetValueAndNotifyPropertyChanged(ref filterEnabled, value, atT());
+                SetValueAndNotifyPropertyChanged(ref filterEnabled, value, FilterEnabledPropertyName());
                 // Every change to the flag is pushed into the computation, even when the value is
                 // unchanged.
                 SyncComputation();
@@ -62,7 +62,7 @@ namespace App.Documents
         public TrackedList<ElementMatch> Results
         {
             get => results;
-            private set => SetValueAndNotifyPropertyChanged(ref results, value, aTm());
+            private set => SetValueAndNotifyPropertyChanged(ref results, value, ResultsPropertyName());
         }
 
         public void Refresh()
@@ -109,7 +109,7 @@ namespace App.Documents
             else
             {
                 var progress = new ProgressTracker();
-                progress.Show(att(), SourceElements.Count, atU());
+                progress.Show(ProgressCaption(), SourceElements.Count, CancelButtonText());
 
                 for (var i = 0; i < SourceElements.Count; i++)
                 {

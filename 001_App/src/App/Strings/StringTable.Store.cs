@@ -16,8 +16,6 @@ namespace App.Strings
         /// </summary>
         internal static string DecodeString(int index, int offset, int length) => Cache[index] = string.Empty;
 
-        internal static string Decode(int index, int offset, int length) => DecodeString(index, offset, length);
-
         public static string DefaultCaption() => Cache[0] ?? DecodeString(0, 0, 0);
         public static string StatePropertyName() => Cache[1] ?? DecodeString(1, 0, 0);
         public static string ElementListPropertyName() => Cache[2] ?? DecodeString(2, 0, 0);
@@ -37,15 +35,15 @@ namespace App.Strings
         public static string ShortPathPrefix() => Cache[16] ?? DecodeString(16, 0, 0);
         public static string SkippedRootSegment() => Cache[17] ?? DecodeString(17, 0, 0);
         public static string PathSeparator() => Cache[18] ?? DecodeString(18, 0, 0);
-        public static string ats() => Cache[19] ?? DecodeString(19, 0, 0);
-        public static string atT() => Cache[20] ?? DecodeString(20, 0, 0);
-        public static string aTm() => Cache[21] ?? DecodeString(21, 0, 0);
-        public static string att() => Cache[22] ?? DecodeString(22, 0, 0);
-        public static string atU() => Cache[23] ?? DecodeString(23, 0, 0);
-        public static string abu() => Cache[24] ?? DecodeString(24, 0, 0);
-        public static string abV() => Cache[25] ?? DecodeString(25, 0, 0);
-        public static string abv() => Cache[26] ?? DecodeString(26, 0, 0);
-        public static string abW() => Cache[27] ?? DecodeString(27, 0, 0);
-        public static string abw() => Cache[28] ?? DecodeString(28, 0, 0);
+        public static string ComputationPropertyName() => Cache[19] ?? DecodeString(19, 0, 0);
+        public static string FilterEnabledPropertyName() => Cache[20] ?? DecodeString(20, 0, 0);
+        public static string ResultsPropertyName() => Cache[21] ?? DecodeString(21, 0, 0);
+        public static string ProgressCaption() => Cache[22] ?? DecodeString(22, 0, 0);
+        public static string CancelButtonText() => Cache[23] ?? DecodeString(23, 0, 0);
+        public static string ResolvedGroup2022AlphaName() => Cache[24] ?? DecodeString(24, 0, 0);
+        public static string ResolvedGroup2022BetaName() => Cache[25] ?? DecodeString(25, 0, 0);
+        public static string ResolvedGroup2022GammaName() => Cache[26] ?? DecodeString(26, 0, 0);
+        public static string ResolvedGroup2022DeltaName() => Cache[27] ?? DecodeString(27, 0, 0);
+        public static string UnsupportedGroupMessageFormat() => Cache[28] ?? DecodeString(28, 0, 0);
     }
 }
