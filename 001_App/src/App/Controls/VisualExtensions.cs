@@ -94,8 +94,7 @@ public static class WindowHelper
     {
         if (dialog == null) return null;
 
-        bool? result;
-        result = null;
+        bool? result = null;
 
         while (!result.HasValue) result = dialog.ShowDialog();
 

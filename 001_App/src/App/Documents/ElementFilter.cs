@@ -15,22 +15,22 @@ namespace App.Documents
     /// </summary>
     public class ElementFilter : NotifyingBase
     {
-        public ElementFilter(Document revitDoc, TrackedList<Element> selObjects, bool addFromToElevations, FilterState json = null)
+        public ElementFilter(Document revitDoc, TrackedList<Element> sourceElements, bool addFromToElevations, FilterState state = null)
         {
             RevitDocument = revitDoc;
-            SourceElements = selObjects;
+            SourceElements = sourceElements;
             // Without saved state a fresh computation is built from the selection; otherwise the
             // saved state is restored and bound to this filter.
-            if (json == null)
+            if (state == null)
                 Computation = new FilterComputation(RevitDocument, SourceElements, addFromToElevations);
             else
-                Computation = ComputationBridge.FromResult(json.FilterResult, this);
+                Computation = ComputationBridge.FromResult(state.FilterResult, this);
         }
 
-        public void ApplyState(FilterState json)
+        public void ApplyState(FilterState state)
         {
-            FilterEnabled = json.FilterEnabled;
-            Computation = ComputationBridge.FromResult(json.FilterResult, this);
+            FilterEnabled = state.FilterEnabled;
+            Computation = ComputationBridge.FromResult(state.FilterResult, this);
         }
 
         public FilterResult GetResult()

@@ -51,13 +51,13 @@ namespace App.Documents
 
         private System.Windows.Forms.Timer _refreshTimer = new System.Windows.Forms.Timer();
 
-        public ElementPanelViewModel(DocumentHandle document, bool option)
+        public ElementPanelViewModel(DocumentHandle document, bool addFromToElevations)
         {
             // Construction order matters: the filter reads this model's elements, and the list
             // model reads the filter's results.
             BindingClassRevitWork = new ElementModel(BindingContext, document);
 
-            BindingClassRevit = new ElementFilter(BindingContext, BindingClassRevitWork.Elements, option, null);
+            BindingClassRevit = new ElementFilter(BindingContext, BindingClassRevitWork.Elements, addFromToElevations, null);
 
             BindingClassProject = new ElementListModel(BindingClassRevit.Results);
 
@@ -87,12 +87,12 @@ namespace App.Documents
             {
                 // Handlers are attached here and detached in the inactive branch. Nothing is
                 // refreshed while the panel is inactive.
-                EventHandlerViewChange();
+                AttachViewHandlers();
                 RestartRefreshTimer();
             }
             else if (State == ViewState.Inactive)
             {
-                ExampleViewChange();
+                DetachViewHandlers();
                 // Clears the inactive list at once instead of waiting for a refresh, because no
                 // refresh is scheduled in this state.
                 BindingClassProject.Items.Clear();
@@ -101,7 +101,7 @@ namespace App.Documents
 
         }
 
-        private void EventHandlerViewChange()
+        private void AttachViewHandlers()
         {
             BindingClassRevitWork.Elements.CollectionChanged += ElementsOnCollectionChanged;
             BindingClassProject.PropertyChanged += ViewModelOnPropertyChanged;
@@ -109,7 +109,7 @@ namespace App.Documents
             BindingClassRevit.Computation.Subscribe(RestartRefreshTimer);
         }
 
-        private void ExampleViewChange()
+        private void DetachViewHandlers()
         {
             BindingClassRevitWork.Elements.CollectionChanged -= ElementsOnCollectionChanged;
             BindingClassProject.PropertyChanged -= ViewModelOnPropertyChanged;
@@ -188,7 +188,7 @@ namespace App.Documents
                     // Handlers are detached while the state is applied so the change does not fire
                     // a burst of refreshes. They are then reattached for the current state, which
                     // refreshes once when active.
-                    ExampleViewChange();
+                    DetachViewHandlers();
                     BindingClassRevitWork.ApplyState(state);
                     BindingClassRevit.ApplyState(state);
                     TypeOfViewChanged();
