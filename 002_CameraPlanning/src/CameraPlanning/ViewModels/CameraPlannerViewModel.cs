@@ -617,7 +617,7 @@ namespace CameraPlanning.ViewModels
         {
             AppSettings data = AppSettings.Current;
 
-            // Save settings (your persistence class) 
+            // Save settings
             data.ObstacleCategories = ObstacleCategories
                 .Where(x => x.IsSelected)
                 .Select(x => x.BuiltIn)
@@ -707,8 +707,7 @@ namespace CameraPlanning.ViewModels
 
             // Each config gets its own call to the line style lookup. Both calls return the same
             // item, or null when no line styles exist.
-            var defaultLineStyle = GetByCategoryLineStyle();
-            defaultRegionItem.LineStyle = defaultLineStyle;
+            defaultRegionItem.LineStyle = GetDefaultLineStyle();
 
             newCard.RegionConfigs.Add(defaultRegionItem);
 
@@ -719,8 +718,7 @@ namespace CameraPlanning.ViewModels
                 VisionAngleParameterName = StringResources.Text59()
             };
 
-            defaultLineStyle = GetByCategoryLineStyle();
-            defaultParamItem.LineStyle = defaultLineStyle;
+            defaultParamItem.LineStyle = GetDefaultLineStyle();
 
             newCard.ParameterConfigs.Add(defaultParamItem);
 
@@ -775,7 +773,7 @@ namespace CameraPlanning.ViewModels
                 defaultParamItem.ViewDistanceParameter = FindParameterByName(StringResources.Text59());
                 defaultParamItem.VisionAngleParameter = FindParameterByName(StringResources.Text59());
 
-                defaultParamItem.LineStyle = GetByCategoryLineStyle();
+                defaultParamItem.LineStyle = GetDefaultLineStyle();
 
                 SelectedCard.ParameterConfigs.Add(defaultParamItem);
             }
@@ -789,7 +787,7 @@ namespace CameraPlanning.ViewModels
                     VisionAngleDegrees = 0
                 };
 
-                defaultRegionItem.LineStyle = GetByCategoryLineStyle();
+                defaultRegionItem.LineStyle = GetDefaultLineStyle();
 
                 SelectedCard.RegionConfigs.Add(defaultRegionItem);
             }
@@ -962,9 +960,7 @@ namespace CameraPlanning.ViewModels
                     FileName = StringResources.Text68()
                 };
 
-                // Dialog result
-                bool? dialogResult = saveFileDialog.ShowDialog();
-                if (dialogResult == true)
+                if (saveFileDialog.ShowDialog() == true)
                 {
                     // These are the same serializer settings as the import, so an exported file
                     // reads back with the same enum names.
@@ -1100,12 +1096,12 @@ namespace CameraPlanning.ViewModels
             if (data.CameraConfigCards != null && data.CameraConfigCards.Count > 0)
             {
                 // Pre-warm parameter cache for all configured categories
-                foreach (var clone in data.CameraConfigCards)
+                foreach (var card in data.CameraConfigCards)
                 {
-                    if (!_parameterCache.ContainsKey(clone.CameraCategory))
+                    if (!_parameterCache.ContainsKey(card.CameraCategory))
                     {
-                        var parameters = Util.CollectAvailableParametersForCategory(RevitDoc, clone.CameraCategory);
-                        _parameterCache[clone.CameraCategory] = parameters;
+                        var parameters = Util.CollectAvailableParametersForCategory(RevitDoc, card.CameraCategory);
+                        _parameterCache[card.CameraCategory] = parameters;
                     }
                 }
 
@@ -1122,38 +1118,38 @@ namespace CameraPlanning.ViewModels
                     }
                 }
 
-                foreach (var clone in data.CameraConfigCards)
+                foreach (var card in data.CameraConfigCards)
                 {
                     // The delete command is not part of the stored data, so it is rebuilt for
                     // every loaded card. The lambda captures this card instance.
-                    clone.DeleteCardCommand = new RelayCommand(() => ConfirmDeleteCard(clone), null);
+                    card.DeleteCardCommand = new RelayCommand(() => ConfirmDeleteCard(card), null);
 
                     // A stored filter name that no longer matches an available filter falls back
                     // to the first visible filter. A missing name does the same. Either way, the
                     // card can end up with no filter only when no visible filter exists.
-                    if (!string.IsNullOrWhiteSpace(clone.SelectedFilterName))
+                    if (!string.IsNullOrWhiteSpace(card.SelectedFilterName))
                     {
-                        var filter = AvailableFilters.FirstOrDefault(f => f.Name == clone.SelectedFilterName);
-                        clone.SelectedFilter = filter ?? defaultFilter;
+                        var filter = AvailableFilters.FirstOrDefault(f => f.Name == card.SelectedFilterName);
+                        card.SelectedFilter = filter ?? defaultFilter;
                     }
                     else
                     {
-                        clone.SelectedFilter = defaultFilter;
+                        card.SelectedFilter = defaultFilter;
                     }
 
-                    if (!string.IsNullOrWhiteSpace(clone.CameraCategoryName))
+                    if (!string.IsNullOrWhiteSpace(card.CameraCategoryName))
                     {
-                        var foundCategory = FindAvailableCategoryByName(clone.CameraCategoryName);
+                        var foundCategory = FindAvailableCategoryByName(card.CameraCategoryName);
                         if (foundCategory != null)
                         {
-                            clone.SelectedCategory = foundCategory;
+                            card.SelectedCategory = foundCategory;
                         }
                     }
 
                     // Manually resolve parameter objects more robustly
-                    if (clone.ParameterConfigs != null && _parameterCache.TryGetValue(clone.CameraCategory, out var categoryParams))
+                    if (card.ParameterConfigs != null && _parameterCache.TryGetValue(card.CameraCategory, out var categoryParams))
                     {
-                        foreach (var config in clone.ParameterConfigs)
+                        foreach (var config in card.ParameterConfigs)
                         {
                             if (config != null)
                             {
@@ -1166,9 +1162,9 @@ namespace CameraPlanning.ViewModels
                     }
 
                     // Also fix LineStyle for RegionConfigs
-                    if (clone.RegionConfigs != null)
+                    if (card.RegionConfigs != null)
                     {
-                        foreach (var config in clone.RegionConfigs)
+                        foreach (var config in card.RegionConfigs)
                         {
                             if (config != null)
                             {
@@ -1177,7 +1173,7 @@ namespace CameraPlanning.ViewModels
                         }
                     }
 
-                    CameraConfigCards.Add(clone);
+                    CameraConfigCards.Add(card);
                 }
             }
             else
@@ -1209,7 +1205,7 @@ namespace CameraPlanning.ViewModels
                         {
                             config.ViewDistanceParameter = FindParameterByName(config.ViewDistanceParameterName);
                             config.VisionAngleParameter = FindParameterByName(config.VisionAngleParameterName);
-                            config.LineStyle = GetByCategoryLineStyle();
+                            config.LineStyle = GetDefaultLineStyle();
                         }
                     }
                 }
@@ -1221,7 +1217,7 @@ namespace CameraPlanning.ViewModels
                     {
                         if (config != null)
                         {
-                            config.LineStyle = GetByCategoryLineStyle();
+                            config.LineStyle = GetDefaultLineStyle();
                         }
                     }
                 }
@@ -1272,17 +1268,17 @@ namespace CameraPlanning.ViewModels
             // This never returns null unless AvailableLineStyles is empty. An unknown or blank
             // name falls back to the default line style.
             if (string.IsNullOrWhiteSpace(lineStyleName))
-                return GetByCategoryLineStyle(); // Return the default line style
+                return GetDefaultLineStyle(); // Return the default line style
 
             return AvailableLineStyles?.FirstOrDefault(ls => ls.Name == lineStyleName)
-                   ?? GetByCategoryLineStyle(); // Fallback to the default line style
+                   ?? GetDefaultLineStyle(); // Fallback to the default line style
         }
 
         /// <summary>
         /// Gets the default line style option from AvailableLineStyles.
         /// </summary>
         /// <returns>The default line style or the first available line style.</returns>
-        private LineStyleItem GetByCategoryLineStyle()
+        private LineStyleItem GetDefaultLineStyle()
         {
             // Prefers the line style whose name equals the resource text. Otherwise it takes the
             // first line style in alphabetical order. It returns null only when no line styles
