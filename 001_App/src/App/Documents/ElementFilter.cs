@@ -44,7 +44,7 @@ namespace App.Documents
         public FilterComputation Computation
         {
             get => computation;
-            private set => SetValueAndNotifyPropertyChanged<FilterComputation>(ref computation, value, ComputationPropertyName());
+            private set => SetValueAndNotifyPropertyChanged(ref computation, value, ComputationPropertyName());
         }
 
         public bool FilterEnabled

@@ -33,7 +33,7 @@ namespace App.Documents
             {
                 // Notifies first, then hooks or unhooks handlers for the new state. Setting the
                 // same value again in the active state subscribes the handlers a second time.
-                SetValueAndNotifyPropertyChanged<ViewState>(ref _state, value, StringTable.StatePropertyName());
+                SetValueAndNotifyPropertyChanged(ref _state, value, StringTable.StatePropertyName());
                 TypeOfViewChanged();
             }
         }

@@ -44,11 +44,11 @@ namespace App.Documents
             // The collection is kept by reference, not copied, so changes made by the caller show
             // up in the command checks.
             _items = items;
-            EnableItemsCommand = new RelayCommand(new Action<object>(EnableItems), new Predicate<object>(HasCheckedItems));
-            DisableItemsCommand = new RelayCommand(new Action<object>(DisableItems), new Predicate<object>(HasCheckedItems));
-            ToggleItemsCommand = new RelayCommand(new Action<object>(ToggleItems), new Predicate<object>(HasCheckedItems));
-            SelectAllCommand = new RelayCommand(new Action(SelectAll));
-            DeselectAllCommand = new RelayCommand(new Action(DeselectAll));
+            EnableItemsCommand = new RelayCommand(EnableItems, HasCheckedItems);
+            DisableItemsCommand = new RelayCommand(DisableItems, HasCheckedItems);
+            ToggleItemsCommand = new RelayCommand(ToggleItems, HasCheckedItems);
+            SelectAllCommand = new RelayCommand(SelectAll);
+            DeselectAllCommand = new RelayCommand(DeselectAll);
         }
 
         /// <summary>
@@ -56,22 +56,22 @@ namespace App.Documents
         /// </summary>
         public bool HasCheckedItems(object parameter)
         {
-            return _items.Any((TItem item) => item.IsChecked);
+            return _items.Any(item => item.IsChecked);
         }
 
         private void EnableItems(object parameter)
         {
-            ItemCommands.Enable<TItem>(_items);
+            ItemCommands.Enable(_items);
         }
 
         private void DisableItems(object parameter)
         {
-            ItemCommands.Disable<TItem>(_items);
+            ItemCommands.Disable(_items);
         }
 
         private void ToggleItems(object parameter)
         {
-            ItemCommands.Toggle<TItem>(_items);
+            ItemCommands.Toggle(_items);
         }
 
         /// <summary>
